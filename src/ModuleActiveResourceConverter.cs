@@ -1,0 +1,19 @@
+using UnityEngine;
+
+namespace Combustion
+{
+    public class ModuleActiveResourceConverter : ModuleResourceConverter
+    {
+        private void UpdateUI()
+        {
+            this.Fields["StopResourceConverter"].guiActive = false;
+            this.Fields["StopResourceConverter"].guiActiveEditor = false;
+        }
+
+        public override void StopResourceConverter()
+        {
+            // A stop request starts the converter again, so it keeps running.
+            base.StartResourceConverter();
+        }
+    }
+}
