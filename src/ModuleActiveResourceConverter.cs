@@ -4,6 +4,12 @@ namespace Combustion
 {
     public class ModuleActiveResourceConverter : ModuleResourceConverter
     {
+        public override void OnStart(StartState state)
+        {
+            base.OnStart(state);
+            UpdateUI();
+        }
+
         private void UpdateUI()
         {
             this.Fields["StopResourceConverter"].guiActive = false;
