@@ -14,8 +14,7 @@ namespace Combustion
 
         private void StopOtherConverters()
         {
-            ModuleExclusiveResourceConverter[] otherNames = part.GetComponents<ModuleExclusiveResourceConverter>();
-            foreach (ModuleExclusiveResourceConverter converter in otherNames)
+            foreach (ModuleExclusiveResourceConverter converter in part.GetComponents<ModuleExclusiveResourceConverter>())
             {
                 converter.StopResourceConverter();
             }
